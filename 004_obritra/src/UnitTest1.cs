@@ -16,7 +16,7 @@ namespace obritra
         public void SetUp()
         {
             driver = new ChromeDriver();
-            driver.Navigate().GoToUrl("https://mail.example/?q=email");
+            driver.Navigate().GoToUrl(System.Environment.GetEnvironmentVariable("MAIL_URL") ?? "https://mail.example/?q=email");
         }
 
         [TestMethod]
